@@ -101,6 +101,18 @@ namespace MiteDor
             Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        public void Finalize()
+        {
+            if (m_ConnectionPoint != null)
+            {
+                foreach (_DLGEOCXEvents_SinkHelper sink in m_aEventSinkHelpers)
+                {
+                    m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                }
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            }
+        }
     }
     #endregion
 
@@ -233,6 +245,14 @@ namespace MiteDor
         short SetSimul(int bEnbale);
         [System.Runtime.InteropServices.DispId(15), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
         short GetSimul();
+    }
+    #endregion
+
+    #region  Interface _DLGEOCXEvents 
+    [System.Runtime.InteropServices.Guid("9F0DE20E-B592-49DA-BDDD-B5BC05853315")]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short)4096), System.Runtime.InteropServices.InterfaceType((short)2)]
+    public interface _DLGEOCXEvents
+    {
     }
     #endregion
 }
