@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -29,6 +30,7 @@ namespace Test_CS
 		private System.Windows.Forms.Button GET_SIMUL;
 		private System.Windows.Forms.TextBox WRITE_VALUE;
 		private System.Windows.Forms.Label label4;
+		private System.Windows.Forms.Label READ_TEXT;
 
 		public Form1.MyOCX ole;
 
@@ -62,6 +64,7 @@ namespace Test_CS
 			this.GET_SIMUL = new System.Windows.Forms.Button();
 			this.WRITE_VALUE = new System.Windows.Forms.TextBox();
 			this.label4 = new System.Windows.Forms.Label();
+			this.READ_TEXT = new System.Windows.Forms.Label();
 			this.SuspendLayout();
 			//
 			// DV_NAME
@@ -251,11 +254,20 @@ namespace Test_CS
 			this.label4.TabIndex = 7;
 			this.label4.Text = "Write Value";
 			//
+			// READ_TEXT
+			//
+			this.READ_TEXT.AutoSize = true;
+			this.READ_TEXT.Location = new System.Drawing.Point(12, 219);
+			this.READ_TEXT.Name = "READ_TEXT";
+			this.READ_TEXT.Size = new System.Drawing.Size(0, 12);
+			this.READ_TEXT.TabIndex = 8;
+			//
 			// Form1
 			//
 			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(288, 317);
+			this.Controls.Add(this.READ_TEXT);
 			this.Controls.Add(this.label4);
 			this.Controls.Add(this.WRITE_VALUE);
 			this.Controls.Add(this.GET_SIMUL);
@@ -324,8 +336,9 @@ namespace Test_CS
 			type = 18;
 			valueObj = null;
 			Object ts = null, ms = null;
-			ret = ole.ReadData2(nm, addr, type, count, ref valueObj, ref ts, ref ms);
+			ret = ole.ReadData2(nm, addr, type, count, ref ts, ref ms, ref valueObj);
 			if(ret > 0) {
+				READ_TEXT.Text = valueObj is Array ? String.Join(" ", new ArrayList((Array)valueObj).ToArray()) : valueObj.ToString();
 			}
 		}
 		private void WRITE_WORDS_Click(object sender, System.EventArgs e)
@@ -368,8 +381,9 @@ namespace Test_CS
 			type = 11;
 			valueObj = null;
 			Object ts2 = null, ms2 = null;
-			ret = ole.ReadData2(nm, addr, type, count, ref valueObj, ref ts2, ref ms2);
+			ret = ole.ReadData2(nm, addr, type, count, ref ts2, ref ms2, ref valueObj);
 			if(ret > 0) {
+				READ_TEXT.Text = valueObj is Array ? String.Join(" ", new ArrayList((Array)valueObj).ToArray()) : valueObj.ToString();
 			}
 		}
 		private void WRITE_BITS_Click(object sender, System.EventArgs e)
