@@ -332,7 +332,7 @@ namespace Test_CS
 			String addr;
 			nm = DV_NAME.Text;
 			addr = ADDR_NAME.Text;
-			count = Int32.Parse(DATA_COUNT.Text);
+			if(!Int32.TryParse(DATA_COUNT.Text, out count)) return;
 			type = 18;
 			valueObj = null;
 			Object ts = null, ms = null;
@@ -343,24 +343,25 @@ namespace Test_CS
 		}
 		private void WRITE_WORDS_Click(object sender, System.EventArgs e)
 		{
-			int count, i;
+			int count, i, value;
 			short type, ret;
 			String nm;
 			String addr;
 			Object values;
 			nm = DV_NAME.Text;
 			addr = ADDR_NAME.Text;
-			count = Int32.Parse(DATA_COUNT.Text);
+			if(!Int32.TryParse(DATA_COUNT.Text, out count)) return;
+			if(!Int32.TryParse(WRITE_VALUE.Text, out value)) return;
 			type = 18;
 			if(count < 1) {
 				return;
 			} else if(count == 1) {
-				values = (short)Int32.Parse(WRITE_VALUE.Text);
+				values = (short)value;
 			} else {
 				short[] tmpArr;
 				tmpArr = new short[count];
 				for(i = 0; i < count; i++) {
-					tmpArr[i] = (short)(i + Int32.Parse(WRITE_VALUE.Text));
+					tmpArr[i] = (short)(i + value);
 				}
 				values = tmpArr;
 			}
@@ -377,7 +378,7 @@ namespace Test_CS
 			String addr;
 			nm = DV_NAME.Text;
 			addr = ADDR_NAME.Text;
-			count = Int32.Parse(DATA_COUNT.Text);
+			if(!Int32.TryParse(DATA_COUNT.Text, out count)) return;
 			type = 11;
 			valueObj = null;
 			Object ts2 = null, ms2 = null;
@@ -395,12 +396,14 @@ namespace Test_CS
 			Object values;
 			nm = DV_NAME.Text;
 			addr = ADDR_NAME.Text;
-			count = Int32.Parse(DATA_COUNT.Text);
+			if(!Int32.TryParse(DATA_COUNT.Text, out count)) return;
 			type = 11;
 			if(count < 1) {
 				return;
 			} else if(count == 1) {
-				if(Int32.Parse(WRITE_VALUE.Text) == 0) {
+				int value;
+				if(!Int32.TryParse(WRITE_VALUE.Text, out value)) return;
+				if(value == 0) {
 					values = false;
 				} else {
 					values = true;
