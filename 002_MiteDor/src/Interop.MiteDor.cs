@@ -76,8 +76,7 @@ namespace MiteDor
             // no connection point for this IID therefore throws here and leaves the two fields
             // below unset.
             m_ConnectionPointContainer.FindConnectionPoint(ref sourceIid, out pICP);
-            // pICP is already typed IConnectionPoint, so this cast changes nothing at run time.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pICP;
+            m_ConnectionPoint = pICP;
             // The sink list is created only after the lookup succeeds, so it stays null if
             // FindConnectionPoint throws.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -136,7 +135,7 @@ namespace MiteDor
     /// the COM object, and nothing here has a managed body. The ComSourceInterfaces string lists
     /// the event interfaces and ends with a double null.
     /// </summary>
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short)34), System.Runtime.InteropServices.ClassInterface((short)0), System.Runtime.InteropServices.ComSourceInterfaces("MiteDor._DLGEOCXEvents\0\0"), System.Runtime.InteropServices.Guid("5ECD72E6-3891-4B33-B3AA-80EF91DA1F86")]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), System.Runtime.InteropServices.ComSourceInterfaces("MiteDor._DLGEOCXEvents\0\0"), System.Runtime.InteropServices.Guid("5ECD72E6-3891-4B33-B3AA-80EF91DA1F86")]
     public class LGEOCXClass : _DLGEOCX, LGEOCX, _DLGEOCXEvents_Event
     {
         /// <summary>
@@ -205,7 +204,7 @@ namespace MiteDor
     /// _DLGEOCX 接口
     /// </summary>
     [System.Runtime.InteropServices.Guid("8055E4A9-9630-4A38-8C92-2A2812E829B7")]
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short)4096), System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DLGEOCX
     {
         [System.Runtime.InteropServices.DispId(-552), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
@@ -250,7 +249,7 @@ namespace MiteDor
 
     #region  Interface _DLGEOCXEvents 
     [System.Runtime.InteropServices.Guid("9F0DE20E-B592-49DA-BDDD-B5BC05853315")]
-    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType((short)4096), System.Runtime.InteropServices.InterfaceType((short)2)]
+    [System.Runtime.InteropServices.ComImport, System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable), System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DLGEOCXEvents
     {
     }
