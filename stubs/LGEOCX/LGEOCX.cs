@@ -14,9 +14,9 @@ namespace MiteDor.Stubs
 		private bool comm;
 		private Dictionary<string, object[]> values = new Dictionary<string, object[]>();
 
-		public short SetSimul(int bEnbale)
+		public short SetSimul(int bEnable)
 		{
-			simul = bEnbale != 0;
+			simul = bEnable != 0;
 			return 1;
 		}
 
@@ -84,7 +84,7 @@ namespace MiteDor.Stubs
 		public void CloseDriver() { throw new NotSupportedException(); }
 		public void ReadData(string szDeviceName, string szAddress, short wType, int nDataLength, ref object pvTimeStamp, ref object pvQuality, ref object pvData) { throw new NotSupportedException(); }
 		public short GetDrvStatus(string szDrvName, ref int lStatus) { throw new NotSupportedException(); }
-		public short SetEnable(string szDeviceName, int bEnbale) { throw new NotSupportedException(); }
+		public short SetEnable(string szDeviceName, int bEnable) { throw new NotSupportedException(); }
 		public short GetEnable(string szDeviceName) { throw new NotSupportedException(); }
 		public short LoadCfgFile(string szFileName) { throw new NotSupportedException(); }
 	}

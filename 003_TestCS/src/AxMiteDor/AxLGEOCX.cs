@@ -16,8 +16,8 @@ namespace AxMiteDor {
 			return ocx.GetSimul();
 		}
 
-		public virtual short SetSimul(int bEnbale) {
-			return ocx.SetSimul(bEnbale);
+		public virtual short SetSimul(int bEnable) {
+			return ocx.SetSimul(bEnable);
 		}
 
 		public virtual short CommStatus() {
