@@ -55,20 +55,20 @@ namespace MiteDor.Stubs
 		}
 
 		/// <summary>
-		/// wType 18 (VT_UI2) reads ushort values, 11 (VT_BOOL) bool values; 0 or false where
+		/// wType VT_UI2 reads ushort values, VT_BOOL bool values; 0 or false where
 		/// nothing was written.
 		/// </summary>
 		public short ReadData2(string szDeviceName, string szAddress, short wType, int nDataLength, ref object pvTimeStamp, ref object pvQuality, ref object pvData)
 		{
-			if (wType != 18 && wType != 11)
+			if (wType != (short)VarEnum.VT_UI2 && wType != (short)VarEnum.VT_BOOL)
 				throw new NotSupportedException("wType " + wType);
 			object[] kept;
 			values.TryGetValue(szDeviceName + "\0" + szAddress, out kept);
-			Array data = Array.CreateInstance(wType == 18 ? typeof(ushort) : typeof(bool), nDataLength);
+			Array data = Array.CreateInstance(wType == (short)VarEnum.VT_UI2 ? typeof(ushort) : typeof(bool), nDataLength);
 			for (int i = 0; i < nDataLength; i++)
 			{
 				object value = kept != null && i < kept.Length && kept[i] != null ? kept[i] : 0;
-				if (wType == 18)
+				if (wType == (short)VarEnum.VT_UI2)
 					data.SetValue(unchecked((ushort)Convert.ToInt32(value)), i);
 				else
 					data.SetValue(Convert.ToBoolean(value), i);

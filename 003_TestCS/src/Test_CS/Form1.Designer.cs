@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using AxMiteDor;
 
@@ -333,10 +334,10 @@ namespace Test_CS
 			nm = DV_NAME.Text;
 			addr = ADDR_NAME.Text;
 			if(!Int32.TryParse(DATA_COUNT.Text, out count)) return;
-			type = 18;
+			type = (short)VarEnum.VT_UI2;
 			valueObj = null;
-			Object ts = null, ms = null;
-			ret = ole.ReadData2(nm, addr, type, count, ref ts, ref ms, ref valueObj);
+			Object timeStamp = null, quality = null;
+			ret = ole.ReadData2(nm, addr, type, count, ref timeStamp, ref quality, ref valueObj);
 			if(ret > 0) {
 				READ_TEXT.Text = valueObj is Array ? String.Join(" ", new ArrayList((Array)valueObj).ToArray()) : valueObj.ToString();
 			}
@@ -352,7 +353,7 @@ namespace Test_CS
 			addr = ADDR_NAME.Text;
 			if(!Int32.TryParse(DATA_COUNT.Text, out count)) return;
 			if(!Int32.TryParse(WRITE_VALUE.Text, out value)) return;
-			type = 18;
+			type = (short)VarEnum.VT_UI2;
 			if(count < 1) {
 				return;
 			} else if(count == 1) {
@@ -379,10 +380,10 @@ namespace Test_CS
 			nm = DV_NAME.Text;
 			addr = ADDR_NAME.Text;
 			if(!Int32.TryParse(DATA_COUNT.Text, out count)) return;
-			type = 11;
+			type = (short)VarEnum.VT_BOOL;
 			valueObj = null;
-			Object ts2 = null, ms2 = null;
-			ret = ole.ReadData2(nm, addr, type, count, ref ts2, ref ms2, ref valueObj);
+			Object timeStamp = null, quality = null;
+			ret = ole.ReadData2(nm, addr, type, count, ref timeStamp, ref quality, ref valueObj);
 			if(ret > 0) {
 				READ_TEXT.Text = valueObj is Array ? String.Join(" ", new ArrayList((Array)valueObj).ToArray()) : valueObj.ToString();
 			}
@@ -397,7 +398,7 @@ namespace Test_CS
 			nm = DV_NAME.Text;
 			addr = ADDR_NAME.Text;
 			if(!Int32.TryParse(DATA_COUNT.Text, out count)) return;
-			type = 11;
+			type = (short)VarEnum.VT_BOOL;
 			if(count < 1) {
 				return;
 			} else if(count == 1) {
