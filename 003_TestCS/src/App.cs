@@ -4,7 +4,7 @@ class App
 {
     public static void Main()
     {
-        bool bModal, bModeless;
+        bool bModal, bDesignMode;
         int[] nParNumbers;
         string[] strParValues;
         bool bUpdate;
@@ -20,7 +20,7 @@ class App
         // early; IntPtr.Zero gives the report window no owner.
         Repcoder.call_report(IntPtr.Zero, true, "..\\Samples\\Report_24 - long memo.sfm", false);
 
-        bModal = true; bModeless = false;
+        bModal = true; bDesignMode = false;
         
         nParNumbers=new int[] { 1, 3 };
         strParValues=new string[] { "4", "Norman" };
@@ -28,7 +28,7 @@ class App
         // The two arrays are read pairwise, so index i of nParNumbers goes with index i of
         // strParValues: parameter 1 gets "4" and parameter 3 gets "Norman".
         Repcoder.call_report_param(IntPtr.Zero, bModal, ".\\..\\Samples\\Report_14 - parameters.sfm", 
-                bModeless, nParNumbers, strParValues, bUpdate);
+                bDesignMode, nParNumbers, strParValues, bUpdate);
         
         Desc = Repcoder.get_report_desc(".\\..\\Samples\\Report_25 - statistics.sfm");
         Console.WriteLine("Report description:\n" + Desc + "\n\n");
