@@ -18,8 +18,6 @@ namespace AxMiteDor {
 }
 
 namespace Test_CS {
-	using System.Runtime.InteropServices;
-
 	public partial class Form1 {
         /// <summary>
         /// Form1 constructs this and calls CreateControl itself.
